@@ -1,5 +1,4 @@
 using Telvenor.Model.General;
-using GalbeLor.Order;
 using GalbeLor.Stock.Model;
 using System.ComponentModel.DataAnnotations.Schema;
 
@@ -11,12 +10,11 @@ namespace GalbeLor.Purchasing.Model.Entities
         public double? MFHesaplama { get; set; }
 
         /// <summary>
-        /// The navigation type is OrderSepet from GalbeLor.Order, not PurchasingOrderSepet, and it
-        /// is not mapped.
+        /// The basket header this line belongs to; it is not mapped.
         /// </summary>
         [NotMapped]
         [ForeignKey("MasterId")]
-        public OrderSepet? orderSepet { get; set; }
+        public PurchasingOrderSepet? orderSepet { get; set; }
 
         [NotMapped]
         [ForeignKey("StockId")]

@@ -1,4 +1,3 @@
-using GalbeLor.Order;
 using GalbeLor.Purchasing.Model.Entities;
 
 namespace GalbeLor.Purchasing.Model.Extentions
@@ -9,7 +8,7 @@ namespace GalbeLor.Purchasing.Model.Extentions
         /// Copies a basket line into a new order line field by field; any new column shared by both
         /// classes has to be added here too, or it is silently left at its default.
         /// </summary>
-        public static async Task<PurchasingOrderMasterDetay> ToOrderMasterDetay(this OrderSepetDetay orderSepetDetay)
+        public static async Task<PurchasingOrderMasterDetay> ToOrderMasterDetay(this PurchasingOrderSepetDetay orderSepetDetay)
         {
             // Task.Run only moves a pure copy onto the thread pool; nothing inside awaits or
             // touches storage.

@@ -1,4 +1,3 @@
-using GalbeLor.Order.Model;
 using GalbeLor.Purchasing.Model.Entities;
 using GalbeLor.Stock.Model;
 using System;
