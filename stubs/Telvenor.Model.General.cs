@@ -20,7 +20,7 @@ namespace Telvenor.Model.General
     /// <summary>
     /// Declares an index on the property for the framework that reads it, which is not here.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Property, AllowMultiple = true)]
+    [AttributeUsage(AttributeTargets.Property)]
     public class IndexKeyAttribute : Attribute
     {
         public IndexKeyAttribute(string? indexName, int order, bool isUnique, bool isletmeKontrol)
