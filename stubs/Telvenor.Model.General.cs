@@ -23,7 +23,7 @@ namespace Telvenor.Model.General
     [AttributeUsage(AttributeTargets.Property)]
     public class IndexKeyAttribute : Attribute
     {
-        public IndexKeyAttribute(string? indexName, int order, bool isUnique, bool isletmeKontrol)
+        public IndexKeyAttribute(string? indexName = null, int order = 0, bool isUnique = false, bool isletmeKontrol = false)
         {
             IndexName = indexName;
             Order = order;

@@ -12,7 +12,7 @@ namespace GalbeLor.Purchasing.Model.Entities
     {
         [Required(ErrorMessage = "{0} Alanı boş olamaz!")]
         [StringLength(50, MinimumLength = 1, ErrorMessage = "{0} Alanı en az bir, en fazla {1} karakterden oluşmalıdır!")]
-        [IndexKey(null, 0, false, false, Order = 0, IndexName = "Kod", IsUnique = true, IsletmeKontrol = true)]
+        [IndexKey(Order = 0, IndexName = "Kod", IsUnique = true, IsletmeKontrol = true)]
         public string Kod { get; set; }
         [Required(ErrorMessage = "{0} Alanı boş olamaz!")]
         [StringLength(250, MinimumLength = 1, ErrorMessage = "{0} Alanı en az bir, en fazla {1} karakterden oluşmalıdır!")]
