@@ -15,8 +15,7 @@ namespace GalbeLor.Purchasing.Model.Entities
         public long YedekKullaniciId { get; set; }
         public long RiskId { get; set; }
         /// <summary>
-        /// Kirilim is the approval level; the counters above distinguish first and second approval
-        /// queues.
+        /// Kirilim is the approval level.
         /// </summary>
         public int Kirilim { get; set; }
     }
